@@ -107,11 +107,11 @@ namespace EarTraining
 
         private void tmrRate_Tick(object sender, EventArgs e)
         {
-            // Random.Next excludes its upper bound, so the index runs from MaxRate to MinRate - 1
-            // and the MinRate entry itself is never picked. MaxRate must not exceed MinRate, or
+            // Random.Next excludes its upper bound, so MinRate + 1 lets the index run from MaxRate
+            // to MinRate, both included. MaxRate must not exceed MinRate, or
             // Next throws. The same index selects from rateList and ColList, so both arrays must
             // stay the same length (15) and in the same order.
-            int index = rnd.Next(Properties.Settings.Default.MaxRate, Properties.Settings.Default.MinRate);
+            int index = rnd.Next(Properties.Settings.Default.MaxRate, Properties.Settings.Default.MinRate + 1);
             double rate = rateList[index];
 
             btnExe.BackColor = ColList[index];
@@ -156,9 +156,9 @@ namespace EarTraining
             uint channel = ep.getChannelCount();
             for (int i = 0; i < channel; i++)
             {
-                // Next(0, Length - 1) picks indexes 0 to 8, so the last entry of valueList is
-                // never used. Each channel gets its own independent pick.
-                ep.SetBalance((uint)i, valueList[rnd.Next(0, valueList.Length - 1)]);
+                // Next(0, Length) picks any entry of valueList, the last one included.
+                // Each channel gets its own independent pick.
+                ep.SetBalance((uint)i, valueList[rnd.Next(0, valueList.Length)]);
             }
             tmrBalance.Interval = rnd.Next(5000, 10000);
 
@@ -446,7 +446,14 @@ namespace EarTraining
 
                 MessageBox.Show("レジストされていません。アプリケーションを終了します", "耳鍛錬Neo");
 
-                System.Diagnostics.Process.Start("http://vendor.example/");
+                // Where no opener takes the page (Mono hands none of it on), the program still ends.
+                try
+                {
+                    System.Diagnostics.Process.Start("http://vendor.example/");
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                }
 
                 Application.Exit();
             }
@@ -578,7 +585,8 @@ namespace EarTraining
 
         private void tsmiExit_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            // Close raises FormClosed (settings saved, balance restored) under Mono too; Application.Exit does not there.
+            this.Close();
         }
 
         private void frmMain_DragDrop(object sender, DragEventArgs e)
