@@ -53,9 +53,7 @@ namespace EarTraining.Tests
             int index = Array.IndexOf(Field<double[]>("rateList"), player.settings.rate);
             Assert.InRange(index, 3, 6);
             Assert.Equal(Field<Color[]>("ColList")[index], Field<Button>("btnExe").BackColor);
-            EndpointVolume device = new EndpointVolume();
-            Assert.Contains(device.getBalance(0), Field<float[]>("valueList"));
-            Assert.Contains(device.getBalance(1), Field<float[]>("valueList"));
+            Assert.All(Levels(), level => Assert.Contains(level, Field<float[]>("valueList")));
 
             player.controls.stop();
             Call("tmrPosition_Tick");
@@ -234,7 +232,7 @@ namespace EarTraining.Tests
 
         private T Field<T>(string name)
         {
-            return (T)typeof(frmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return Control<T>(form, name);
         }
 
         private static T Control<T>(Form owner, string name)
