@@ -119,8 +119,8 @@ namespace EarTraining
             // 
             // tsmiVolume
             // 
-            this.tsmiVolume.Checked = global::EarTraining.Properties.Settings.Default.Volume;
             this.tsmiVolume.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.tsmiVolume.Checked = global::EarTraining.Properties.Settings.Default.Volume;
             this.tsmiVolume.Name = "tsmiVolume";
             this.tsmiVolume.Size = new System.Drawing.Size(124, 22);
             this.tsmiVolume.Text = "音量";
@@ -128,8 +128,8 @@ namespace EarTraining
             // 
             // tsmiBalance
             // 
-            this.tsmiBalance.Checked = global::EarTraining.Properties.Settings.Default.Balance;
             this.tsmiBalance.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.tsmiBalance.Checked = global::EarTraining.Properties.Settings.Default.Balance;
             this.tsmiBalance.Name = "tsmiBalance";
             this.tsmiBalance.Size = new System.Drawing.Size(124, 22);
             this.tsmiBalance.Text = "バランス";
@@ -137,8 +137,8 @@ namespace EarTraining
             // 
             // tsmiRate
             // 
-            this.tsmiRate.Checked = global::EarTraining.Properties.Settings.Default.Rate;
             this.tsmiRate.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.tsmiRate.Checked = global::EarTraining.Properties.Settings.Default.Rate;
             this.tsmiRate.Name = "tsmiRate";
             this.tsmiRate.Size = new System.Drawing.Size(124, 22);
             this.tsmiRate.Text = "再生速度";

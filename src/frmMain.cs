@@ -107,6 +107,7 @@ namespace EarTraining
 
         private void tmrRate_Tick(object sender, EventArgs e)
         {
+            if (!Properties.Settings.Default.Rate) return;
             // Random.Next excludes its upper bound, so MinRate + 1 lets the index run from MaxRate
             // to MinRate, both included. MaxRate must not exceed MinRate, or
             // Next throws. The same index selects from rateList and ColList, so both arrays must
@@ -152,6 +153,7 @@ namespace EarTraining
 
         private void tmrBalance_Tick(object sender, EventArgs e)
         {
+            if (!Properties.Settings.Default.Balance) return;
             VistaVolumeControl.EndpointVolume ep = new VistaVolumeControl.EndpointVolume();
             uint channel = ep.getChannelCount();
             for (int i = 0; i < channel; i++)
@@ -250,8 +252,12 @@ namespace EarTraining
                 drawInter = 12;
                 g.FillRectangle(Brushes.WhiteSmoke, (bmp.Width - cenBase + drawInter) / 2, (bmp.Height - cenBase + drawInter) / 2, cenBase - drawInter, cenBase - drawInter);
 
+                g.Dispose();
+                pen.Dispose();
                 // 描写内容を変数に格納
+                Image old = pbDrow.Image;
                 pbDrow.Image = bmp;
+                old?.Dispose();
             }
             catch
             {
@@ -535,8 +541,8 @@ namespace EarTraining
 
             if (!play)
             {
-                // Calling the tick directly applies a balance change at once, instead of after the
-                // timer's first interval.
+                // With the Balance option on, calling the tick directly applies a balance change at
+                // once, instead of after the timer's first interval.
                 tmrBalance_Tick(null, null);
                 tmrBalance.Enabled = true;
                 btnExe.Text = "停止";
@@ -604,8 +610,8 @@ namespace EarTraining
             // the player's rate before the tick changes it.
             PlayMusic(file);
 
-            // This applies a random rate and button colour immediately. Later changes follow the
-            // timer's random 3 to 10 s interval.
+            // With the Rate option on, this applies a random rate and button colour immediately.
+            // Later changes follow the timer's random 3 to 10 s interval.
             tmrRate_Tick(null, null);
             tssiFile.Text = Path.GetFileName(file);
             // tmrPosition provides the looping: it restarts the player whenever it reports

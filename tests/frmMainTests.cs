@@ -16,12 +16,13 @@ namespace EarTraining.Tests
 {
     public class frmMainTests : IDisposable
     {
-        private readonly frmMain form = new frmMain();
+        private frmMain form = new frmMain();
 
         public frmMainTests()
         {
             Settings["MaxRate"] = 0;
             Settings["MinRate"] = -1;
+            Settings["Volume"] = Settings["Balance"] = Settings["Rate"] = true;
         }
 
         public void Dispose()
@@ -120,6 +121,23 @@ namespace EarTraining.Tests
 
             float last = Field<float[]>("valueList").Last();
             Assert.Equal(new[] { last, last }, Levels());
+        }
+
+        [Fact]
+        public void TogglesSavedOffStayOffAndKeepSpeedAndBalanceUnchanged()
+        {
+            Settings["Volume"] = Settings["Balance"] = Settings["Rate"] = false;
+            form.Dispose();
+            form = new frmMain();
+            form.Show();
+            Color before = Field<Button>("btnExe").BackColor;
+
+            Drop("/music/song.mp3");
+
+            Assert.All(new[] { "tsmiVolume", "tsmiBalance", "tsmiRate" }, item => Assert.False(Field<ToolStripMenuItem>(item).Checked));
+            Assert.Equal(1.0, Field<WindowsMediaPlayer>("mediaPlayer").settings.rate);
+            Assert.Equal(before, Field<Button>("btnExe").BackColor);
+            Assert.Equal(Field<float[]>("DefaultBalance"), Levels());
         }
 
         [Fact]
