@@ -122,12 +122,12 @@ namespace EarTraining
             tmrRate.Interval = rnd.Next(3000, 10000);
         }
 
-        private void hoge(double start, double end)
+        private void DrawRateCircle(double start, double end)
         {
             Bitmap bmp = new Bitmap(pbDrow.Width, pbDrow.Height);
             Graphics g = Graphics.FromImage(bmp);
 
-            int par = 30; // 円周
+            int penWidth = 30; // ペン幅
             int roundCount = 1; // 周回数
 
             // The circle sizes are proportional to the rates relative to MAX_Rate. With roundCount
@@ -140,7 +140,7 @@ namespace EarTraining
             for (int i = 0; i < roundCount; i++)
             {
                 float radius = interval * (i + 1) + cirAreaMin;
-                Pen pen = new Pen(Color.Black, par); // Pen設定
+                Pen pen = new Pen(Color.Black, penWidth); // Pen設定
                 System.Threading.Thread.Sleep(100); // Sleep
 
                 g.Clear(Color.White); // クリア色
@@ -222,26 +222,26 @@ namespace EarTraining
 
                 // The pen width scales with the rate. Rate 2 gives 50 * 2 / 4 = 25; MAX_Rate (4)
                 // gives 50.
-                float radius = (float)(50 * rate_start / MAX_Rate); // 半径
+                float penWidth = (float)(50 * rate_start / MAX_Rate); // ペン幅
                 int cheight = bmp.Height - 50;
                 uint par = MAX_Balance;
                 // The box height scales with volume against MAX_Volume. Volume 40 on a 90 px
                 // bitmap gives (90 - 50) * 40 / 80 = 20.
-                float diff = (float)(cheight * (volume_start / MAX_Volume));
+                float boxHeight = (float)(cheight * (volume_start / MAX_Volume));
 
                 // The width factor is |100 - balance| / 100. Balance 0 gives full width, and
                 // balance 100 gives zero width.
                 double balance = Math.Abs(MAX_Balance - balance_start);
-                float param = (float)(balance / MAX_Balance);
+                float widthFactor = (float)(balance / MAX_Balance);
 
-                Pen pen = new Pen(Color.LightSlateGray, radius); // Pen設定
+                Pen pen = new Pen(Color.LightSlateGray, penWidth); // Pen設定
 
                 // This blocks the UI thread for MAX_Balance (100) ms on every draw tick.
                 System.Threading.Thread.Sleep((int)par); // Sleep
                 g.Clear(Color.Transparent); // クリア色
                 // 描写
-                g.FillRectangle(Brushes.Gainsboro, (bmp.Width - (diff * param)) / 2, (bmp.Height - diff) / 2, diff * param, diff);
-                g.DrawRectangle(pen, (bmp.Width - (diff * param)) / 2, (bmp.Height - diff) / 2, diff * param, diff);
+                g.FillRectangle(Brushes.Gainsboro, (bmp.Width - (boxHeight * widthFactor)) / 2, (bmp.Height - boxHeight) / 2, boxHeight * widthFactor, boxHeight);
+                g.DrawRectangle(pen, (bmp.Width - (boxHeight * widthFactor)) / 2, (bmp.Height - boxHeight) / 2, boxHeight * widthFactor, boxHeight);
 
                 int cenBase = 50;
                 g.FillRectangle(Brushes.LightGray, (bmp.Width - cenBase) / 2, (bmp.Height - cenBase) / 2, cenBase, cenBase);
@@ -417,10 +417,10 @@ namespace EarTraining
 
         private void ChangeMusicRate(object sender, EventArgs e)
         {
-            ToolStripMenuItem itemSave = (ToolStripMenuItem)sender;
+            ToolStripMenuItem clickedItem = (ToolStripMenuItem)sender;
             // The item text is parsed as the rate using the current culture. Texts like "0.75"
             // depend on '.' being the decimal separator.
-            mediaPlayer.settings.rate = Convert.ToDouble(itemSave.Text);
+            mediaPlayer.settings.rate = Convert.ToDouble(clickedItem.Text);
             rate_end = mediaPlayer.settings.rate;
         }
 
