@@ -164,8 +164,7 @@ namespace EarTraining
             }
             tmrBalance.Interval = rnd.Next(5000, 10000);
 
-            Color basecolor;
-            basecolor = pnlChange.BackColor;
+            Color basecolor = pnlChange.BackColor;
             pnlChange.BackColor = Color.Yellow;
             // DoEvents lets the yellow flash paint before Sleep blocks the UI thread for 300 ms.
             // The original colour is then restored.
@@ -224,7 +223,6 @@ namespace EarTraining
                 // gives 50.
                 float penWidth = (float)(50 * rate_start / MAX_Rate); // ペン幅
                 int cheight = bmp.Height - 50;
-                uint par = MAX_Balance;
                 // The box height scales with volume against MAX_Volume. Volume 40 on a 90 px
                 // bitmap gives (90 - 50) * 40 / 80 = 20.
                 float boxHeight = (float)(cheight * (volume_start / MAX_Volume));
@@ -237,7 +235,7 @@ namespace EarTraining
                 Pen pen = new Pen(Color.LightSlateGray, penWidth); // Pen設定
 
                 // This blocks the UI thread for MAX_Balance (100) ms on every draw tick.
-                System.Threading.Thread.Sleep((int)par); // Sleep
+                System.Threading.Thread.Sleep(MAX_Balance); // Sleep
                 g.Clear(Color.Transparent); // クリア色
                 // 描写
                 g.FillRectangle(Brushes.Gainsboro, (bmp.Width - (boxHeight * widthFactor)) / 2, (bmp.Height - boxHeight) / 2, boxHeight * widthFactor, boxHeight);
@@ -557,7 +555,7 @@ namespace EarTraining
                 play = false;
                 mediaPlayer.controls.stop();
                 tmrBalance.Enabled = false;
-                tmrRate.Enabled = false;;
+                tmrRate.Enabled = false;
                 tmrDraw.Enabled = false;
                 tmrPosition.Enabled = false;
                 lblRate.Text = "";
